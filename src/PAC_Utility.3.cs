@@ -1,4 +1,6 @@
 using System;
+using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using PACNET;
 
@@ -14,11 +16,43 @@ namespace XPAC_Utility
 
         private static String EtherCardName = string.Empty;
 
+        private const int FILE_ATTRIBUTE_NORMAL = 0x80;
+        private const int FTPAccountLimit_no = 10;
+        private const int User_PWD_len = 20;
+        // A dotted IPv4 address anywhere in the text; callers keep the part that matched.
+        private static Regex ep = new Regex(@"\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}");
+        private const string Reg8135_subPath = "Comm\\8135";
+        private const string EtherCardFileName = "NDS0:";
+        private const int IOCTL_NDIS_REBIND_ADAPTER = 0x17002E;
+
+        private int iCPUType;
+        private string hardwareName;
+        private PAC_Type _pac_type;
+        private bool bHIVEReg;
+        private uint XResolution, YResolution;
+
         public static bool bFlag = false;
         private static bool bShowBattery1 = true;
         private static bool bShowBattery2 = true;
         private static bool bShowBattery3 = true;
 
+        #endregion
+
+        #region Pinvoke
+        [DllImport("coredll.dll", CharSet = CharSet.Unicode)]
+        private static extern int CreateFile(string lpFileName, int dwDesiredAccess, int dwShareMode, int lpSecurityAttributes, int dwCreationDisposition, int dwFlagsAndAttributes, int hTemplateFile);
+
+        [DllImport("coredll.dll", CharSet = CharSet.Unicode)]
+        private static extern int DeviceIoControl(int hDevice, int dwIoControlCode, string lpInBuffer, int nInBufferSize, byte[] lpOutBuffer, int nOutBufferSize, int lpBytesReturned, int lpOverlapped);
+
+        [DllImport("coredll.dll")]
+        private static extern int CloseHandle(int hObject);
+
+        [DllImport("PACSDK.dll", CharSet = CharSet.Unicode)]
+        private static extern void _GetEbootBuild_DATE_TIME(string pName, string date);
+
+        [DllImport("PACSDK.dll", CharSet = CharSet.Unicode)]
+        private static extern void _GetOSBuild_DATE_TIME(string pName, string date);
         #endregion
 
         /// <summary>

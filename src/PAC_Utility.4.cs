@@ -75,7 +75,7 @@ namespace XPAC_Utility
 		{
 			// Throws NullReferenceException when the USBHDProfile key or its Folder value is
 			// missing; the tab handler catches it.
-			txtUsbHdDevice.Text = Registry.LocalMachine.OpenSubKey("\\System\\StorageManager\\Profiles\\USBHDProfile").GetValue ("Folder").ToString();
+			txtUsbHdDevice.Text = Registry.LocalMachine.OpenSubKey("System\\StorageManager\\Profiles\\USBHDProfile").GetValue ("Folder").ToString();
 		}
 		public void ReadIPConfig()
 		{
