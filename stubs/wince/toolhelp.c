@@ -10,9 +10,22 @@
 
 typedef struct { int count, next; int pids[4096]; } snapshot;
 
-void *CreateToolhelp32Snapshot(uint32_t flags, uint32_t process)
+/* Handles are small numbers, as on CE, where callers keep them in 32 bits. */
+static snapshot *open_snapshots[64];
+
+static snapshot *of(intptr_t handle)
 {
-    snapshot *snap = calloc(1, sizeof *snap);
+    return handle > 0 && handle <= 64 ? open_snapshots[handle - 1] : NULL;
+}
+
+intptr_t CreateToolhelp32Snapshot(uint32_t flags, uint32_t process)
+{
+    intptr_t handle = 1;
+    while (handle <= 64 && open_snapshots[handle - 1])
+        handle++;
+    if (handle > 64)
+        return -1;
+    snapshot *snap = open_snapshots[handle - 1] = calloc(1, sizeof *snap);
     struct dirent **names;
     int n = scandir("/proc", &names, NULL, NULL);
     for (int i = 0; i < n; i++) {
@@ -26,12 +39,16 @@ void *CreateToolhelp32Snapshot(uint32_t flags, uint32_t process)
         for (int j = i; j > 0 && snap->pids[j - 1] > snap->pids[j]; j--) {
             int t = snap->pids[j]; snap->pids[j] = snap->pids[j - 1]; snap->pids[j - 1] = t;
         }
-    return snap;
+    return handle;
 }
 
-int CloseToolhelp32Snapshot(void *handle)
+int CloseToolhelp32Snapshot(intptr_t handle)
 {
-    free(handle);
+    snapshot *snap = of(handle);
+    if (snap) {
+        free(snap);
+        open_snapshots[handle - 1] = NULL;
+    }
     return 1;
 }
 
@@ -75,13 +92,15 @@ static int fill(snapshot *snap, uint8_t *entry)
     return 0;
 }
 
-int Process32First(void *handle, uint8_t *entry)
+int Process32First(intptr_t handle, uint8_t *entry)
 {
-    ((snapshot *)handle)->next = 0;
-    return fill(handle, entry);
+    if (!of(handle))
+        return 0;
+    of(handle)->next = 0;
+    return fill(of(handle), entry);
 }
 
-int Process32Next(void *handle, uint8_t *entry)
+int Process32Next(intptr_t handle, uint8_t *entry)
 {
-    return fill(handle, entry);
+    return of(handle) ? fill(of(handle), entry) : 0;
 }

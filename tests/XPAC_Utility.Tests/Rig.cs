@@ -107,6 +107,8 @@ namespace XPAC_Utility.Tests
                             rig.Form.Dispose();
                         }
                         closer.Dispose();
+                        if (rig != null)
+                            Directory.Delete(Path.GetDirectoryName(rig.Log), true);
                         done.Set();
                     }
                 });
@@ -190,6 +192,17 @@ namespace XPAC_Utility.Tests
         public void Type(string control, string text)
         {
             Find<Control>(control).Text = text;
+        }
+
+        /// <summary>Lets the window run (timers, started programs) for a while.</summary>
+        public void Wait(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
         }
 
         public string[] Recorded()
