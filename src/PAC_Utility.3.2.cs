@@ -35,7 +35,7 @@ namespace XPAC_Utility
                         textBoxIPAddress2.Text = "";
                         textBoxIPAddress2.Focus();
                     }
-                    else if (ir == DialogResult.No)
+                    else if (ir == DialogResult.Cancel)
                     {
                         tabControl.Focus();
                     }
@@ -55,17 +55,17 @@ namespace XPAC_Utility
                         textBoxMask2.Text = "";
                         textBoxMask2.Focus();
                     }
-                    else if (ir == DialogResult.No)
+                    else if (ir == DialogResult.Cancel)
                     {
                         tabControl.Focus();
                     }
                 }
 
-                if (ep.IsMatch(textBoxMask2.Text))
+                if (ep.IsMatch(textBoxGateway2.Text))
                 {
-                    var matchedText = ep.Match(textBoxMask2.Text);
-                    textBoxMask2.Text = matchedText.ToString();
-                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\8135\\Parms\\TcpIp\\DefaultGateway", textBoxMask2.Text, textBoxMask2.Text.Length);
+                    var matchedText = ep.Match(textBoxGateway2.Text);
+                    textBoxGateway2.Text = matchedText.ToString();
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\8135\\Parms\\TcpIp\\DefaultGateway", textBoxGateway2.Text, textBoxGateway2.Text.Length);
                 }
                 else
                 {

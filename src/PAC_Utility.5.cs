@@ -24,6 +24,7 @@ namespace XPAC_Utility
             _pac_type = new PAC_Type();
             iCPUType = _pac_type.GetPAC_Type(hardwareName);
             this.Text = "XPAC Utility " + Version;
+            InitDisplay();
 
             //防止进程反复运行.
             Process1.KillLatestProcess("XPAC_Utility.exe");

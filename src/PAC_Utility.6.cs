@@ -6,11 +6,6 @@ namespace XPAC_Utility
     // Handlers that the open page issues fill in.
     public partial class PAC_Utility : Form
     {
-        private void buttonDisplay_Click(object sender, EventArgs e) { }
-        private void trackBar1_ValueChanged(object sender, EventArgs e) { }
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void buttonSetting1_Click(object sender, EventArgs e) { }
-        private void buttonSetting2_Click(object sender, EventArgs e) { }
         private void radioButton6_CheckedChanged(object sender, EventArgs e) { }
         private void radioButton4_CheckedChanged(object sender, EventArgs e) { }
         private void button5_Click(object sender, EventArgs e) { }
