@@ -542,6 +542,9 @@ namespace XPAC_Utility
 					case "tabPageBKCP":
 						ReadBKCP();
 						break;
+					case "tabConfigSet":
+						ReadSystemMemory();
+						break;
 				}
 			}
 			catch(Exception ex)

@@ -165,6 +165,7 @@ namespace XPAC_Utility
         private void btnSetCfUsbName_Click(object sender, EventArgs e)
         {
             SetReg("HKEY_LOCAL_MACHINE\\System\\StorageManager\\Profiles\\USBHDProfile\\Folder", txtUsbHdDevice.Text, txtUsbHdDevice.Text.Length);
+            SaveIfManual();
         }
 
         /************************************* Menu ******************************************/

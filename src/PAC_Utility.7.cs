@@ -78,11 +78,7 @@ namespace XPAC_Utility
                 SetReg("HKEY_LOCAL_MACHINE\\SOFTWARE\\Geode\\Resolution", resolution, resolution.Length);
             }
 
-            if (radioButton2.Checked)
-            {
-                PAC_Reg.RegSave("HKEY_LOCAL_MACHINE");
-                AutoCloseMsgBox.Show("Registry save", "System Message", 2000);
-            }
+            SaveIfManual();
         }
 
         /************************************* IP Config *************************************/
@@ -134,6 +130,7 @@ namespace XPAC_Utility
             }
             else
             {
+                SaveIfManual();
                 EtherCardName = adapter;
                 ApplyIpAddress(EtherCardName);
             }

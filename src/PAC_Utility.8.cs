@@ -28,11 +28,13 @@ namespace XPAC_Utility
         private void button5_Click(object sender, EventArgs e)
         {
             SetReg("HKEY_LOCAL_MACHINE\\Comm\\FTPD\\DefaultDir", textBoxFTP.Text, textBoxFTP.Text.Length);
+            SaveIfManual();
         }
 
         private void button4_Click(object sender, EventArgs e)
         {
             SetReg("HKEY_LOCAL_MACHINE\\Comm\\HTTPD\\VROOTS\\/\\Default", textBoxHTTP.Text, textBoxHTTP.Text.Length);
+            SaveIfManual();
         }
 
         private void button3_Click(object sender, EventArgs e)
@@ -273,11 +275,7 @@ namespace XPAC_Utility
                     SetReg("HKEY_LOCAL_MACHINE\\LANNOTRA\\RotarySwitch" + i, program, program.Length);
             }
 
-            if (radioButton2.Checked)
-            {
-                PAC_Reg.RegSave("HKEY_LOCAL_MACHINE");
-                AutoCloseMsgBox.Show("Registry save", "System Message", 2000);
-            }
+            SaveIfManual();
         }
     }
 }

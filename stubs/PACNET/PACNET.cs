@@ -140,6 +140,10 @@ namespace PACNET
         public static int inp(ushort port) { return Device.GetInt("port." + port.ToString("X4")); }
 
         public static void Reboot() { Device.Record("reboot"); }
+
+        /// <summary>Switches the COM port mapping: 1 as the WinPAC devices (COM0~COM4), 0 as
+        /// XPAC (COM1~COM5).</summary>
+        public static void SetBackplaneCompatibility(uint mode) { Device.Record("bkcp " + mode); }
     }
 
     public static class UART

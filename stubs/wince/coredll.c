@@ -1,6 +1,6 @@
 /* Stand-in for Windows CE's coredll.dll: the calls XPAC_Utility makes. Processes are this
- * machine's; the NDIS adapter, device drivers and memory division are the simulated device's,
- * recorded as "device: ..." lines or kept here (see device.h). */
+ * machine's; the NDIS adapter, device drivers and memory (figures in K in the device file) are
+ * the simulated device's, recorded as "device: ..." lines or kept here (see device.h). */
 #include <signal.h>
 #include <stdint.h>
 #include <string.h>
@@ -38,5 +38,65 @@ int DeviceIoControl(int device, int code, const uint16_t *in, int in_size, void 
         return 0;
     device_narrow(in, adapter, sizeof adapter);
     device_record("rebind %s", adapter);
+    return 1;
+}
+
+void *ActivateDeviceEx(const uint16_t *key, void *entries, int count, void *param)
+{
+    char text[256];
+    device_narrow(key, text, sizeof text);
+    device_record("activate %s", text);
+    return (void *)1;
+}
+
+#define PAGE_SIZE 4096
+
+/* The storage part of RAM in K, as last set, until another device file is read. */
+static long storage_k, storage_of = -1;
+
+static long storage(void)
+{
+    if (storage_of != device_generation()) {
+        storage_of = device_generation();
+        storage_k = device_get_long("memory.storage");
+    }
+    return storage_k;
+}
+
+int GetSystemMemoryDivision(uint32_t *store_pages, uint32_t *ram_pages, uint32_t *page_size)
+{
+    *page_size = PAGE_SIZE;
+    *store_pages = storage() * 1024 / PAGE_SIZE;
+    *ram_pages = (device_get_long("memory.total") - storage()) * 1024 / PAGE_SIZE;
+    return 1;
+}
+
+uint32_t SetSystemMemoryDivision(uint32_t store_pages)
+{
+    storage();
+    storage_k = (long)store_pages * PAGE_SIZE / 1024;
+    device_record("memory division %ldK storage", storage_k);
+    return 0;   /* SYSMEM_CHANGED */
+}
+
+typedef struct {
+    uint32_t dwLength, dwMemoryLoad, dwTotalPhys, dwAvailPhys;
+    uint32_t dwTotalPageFile, dwAvailPageFile, dwTotalVirtual, dwAvailVirtual;
+} MEMORYSTATUS;
+
+void GlobalMemoryStatus(MEMORYSTATUS *status)
+{
+    long program_k = device_get_long("memory.total") - storage();
+    memset(&status->dwMemoryLoad, 0, sizeof *status - sizeof status->dwLength);
+    status->dwTotalPhys = program_k * 1024;
+    status->dwAvailPhys = (program_k - device_get_long("memory.program.used")) * 1024;
+}
+
+typedef struct { uint32_t dwStoreSize, dwFreeSize; } STORE_INFORMATION;
+
+int GetStoreInformation(STORE_INFORMATION *store)
+{
+    store->dwStoreSize = storage() * 1024;
+    store->dwFreeSize = (storage() - device_get_long("memory.storage.used")) * 1024;
     return 1;
 }
