@@ -143,8 +143,13 @@ namespace XPAC_Utility.Tests
             finally
             {
                 foreach (Process p in new[] { first, second })
+                {
                     if (p != null && !p.HasExited)
                         p.Kill();
+                    if (p != null)
+                        p.WaitForExit();
+                }
+                Directory.Delete(dir, true);
             }
         }
     }
