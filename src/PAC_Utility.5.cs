@@ -82,13 +82,18 @@ namespace XPAC_Utility
         /// </summary>
         private void getT()
         {
-            TextBox[] txDelayTime = new TextBox[FTPAccountLimit_no] {
-                textBoxdelay11, textBoxdelay12, textBoxdelay13, textBoxdelay14, textBoxdelay15,
-                textBoxdelay16, textBoxdelay17, textBoxdelay18, textBoxdelay19, textBoxdelay20};
+            TextBox[] txDelayTime = DelayTimeBoxes();
             for (int i = 0; i < FTPAccountLimit_no; i++)
             {
                 txDelayTime[i].Text = GetReg("HKEY_LOCAL_MACHINE\\DelayAutoExe\\DelayTime" + (i + 1)).ToString();
             }
+        }
+
+        private TextBox[] DelayTimeBoxes()
+        {
+            return new TextBox[FTPAccountLimit_no] {
+                textBoxdelay11, textBoxdelay12, textBoxdelay13, textBoxdelay14, textBoxdelay15,
+                textBoxdelay16, textBoxdelay17, textBoxdelay18, textBoxdelay19, textBoxdelay20};
         }
 
         /************************************* General ***************************************/

@@ -197,10 +197,7 @@ namespace XPAC_Utility
 
         private void checkBoxDelay_CheckStateChanged(object sender, EventArgs e)
         {
-            TextBox[] txDelayTime = new TextBox[FTPAccountLimit_no] {
-                textBoxdelay11, textBoxdelay12, textBoxdelay13, textBoxdelay14, textBoxdelay15,
-                textBoxdelay16, textBoxdelay17, textBoxdelay18, textBoxdelay19, textBoxdelay20};
-            foreach (TextBox delay in txDelayTime)
+            foreach (TextBox delay in DelayTimeBoxes())
             {
                 if (!checkBoxDelay.Checked)
                     delay.Text = "0";
