@@ -2978,7 +2978,7 @@ namespace XPAC_Utility
 		}
 		#endregion
 
-private System.Windows.Forms.MainMenu mainMenu;
+		private System.Windows.Forms.MainMenu mainMenu;
 		private System.Windows.Forms.MenuItem menuItem1;
 		private System.Windows.Forms.MenuItem menuItem3;
 		private System.Windows.Forms.MenuItem menuItem4;
