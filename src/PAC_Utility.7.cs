@@ -57,6 +57,11 @@ namespace XPAC_Utility
         /// </summary>
         private void buttonDisplay_Click(object sender, EventArgs e)
         {
+            if (comboBox1.SelectedIndex < 0)
+            {
+                MessageBox.Show("Please select a refresh rate!", "Warning !");
+                return;
+            }
             string[] size = DisplaySizes()[trackBar1.Value].Split(new string[] { " x " }, StringSplitOptions.None);
             uint width = uint.Parse(size[0]);
             uint height = uint.Parse(size[1]);
@@ -105,7 +110,7 @@ namespace XPAC_Utility
 
         /// <summary>
         /// Writes one adapter's TCP/IP settings field by field, as btn8135Set does, then reboots
-        /// or rebinds the adapter.
+        /// or rebinds the adapter; after a warning neither, so that the user retypes first.
         /// </summary>
         private void SetIPConfig(string adapterKey, string adapter, RadioButton dhcp, TextBox ip, TextBox mask, TextBox gateway, TextBox dns, CheckBox reboot)
         {
@@ -117,10 +122,12 @@ namespace XPAC_Utility
             else
             {
                 SetReg(tcpip + "EnableDHCP", 0u);
-                SetAddress(tcpip + "IpAddress", ip, "IP input invalid!");
-                SetAddress(tcpip + "Subnetmask", mask, "Mask input invalid!");
+                bool valid = SetAddress(tcpip + "IpAddress", ip, "IP input invalid!");
+                valid &= SetAddress(tcpip + "Subnetmask", mask, "Mask input invalid!");
                 SetAddress(tcpip + "DefaultGateway", gateway, null);
                 SetAddress(tcpip + "DNS", dns, null);
+                if (!valid)
+                    return;
             }
 
             if (reboot.Checked)
@@ -139,8 +146,9 @@ namespace XPAC_Utility
         /// <summary>
         /// Writes the address that ep matches in the box. Without one, a warning (when given)
         /// offers Retry, which clears the box for re-entry; else an empty value is written.
+        /// Returns false when it warned.
         /// </summary>
-        private void SetAddress(string keyName, TextBox box, string warning)
+        private bool SetAddress(string keyName, TextBox box, string warning)
         {
             if (ep.IsMatch(box.Text))
             {
@@ -163,7 +171,9 @@ namespace XPAC_Utility
                 {
                     tabControl.Focus();
                 }
+                return false;
             }
+            return true;
         }
     }
 }

@@ -66,6 +66,21 @@ namespace XPAC_Utility.Tests
         }
 
         [Fact]
+        public void ApplyWithNoRateSelectedWarnsAndWritesNothing()
+        {
+            Rig.Run(Rig.Device("cputype=2"), rig =>
+            {
+                rig.Show("tabPageDisplay");
+                Assert.Equal(-1, rig.Find<ComboBox>("comboBox1").SelectedIndex);
+                rig.Find<TrackBar>("trackBar1").Value = 3;
+                rig.Click("buttonDisplay");
+                Assert.Equal(new[] { "Warning !: Please select a refresh rate!" }, rig.Dialogs);
+                Assert.Null(Rig.Reg("Drivers\\Display\\Intel\\ALL\\1\\General", "Width"));
+                Assert.True(rig.Form.Visible);
+            });
+        }
+
+        [Fact]
         public void AnUnlistedPackedSizeShowsAs800x600()
         {
             Rig.Run(Rig.Device("model=WP5231"), rig => AssertShown(rig, 3, 0, "800 x 600"),
