@@ -27,13 +27,15 @@ namespace XPAC_Utility
 
         private void button5_Click(object sender, EventArgs e)
         {
-            SetReg("HKEY_LOCAL_MACHINE\\Comm\\FTPD\\DefaultDir", textBoxFTP.Text, textBoxFTP.Text.Length);
+            string folder = textBoxFTP.Text.Split('\0')[0].Trim();
+            SetReg("HKEY_LOCAL_MACHINE\\Comm\\FTPD\\DefaultDir", folder, folder.Length);
             SaveIfManual();
         }
 
         private void button4_Click(object sender, EventArgs e)
         {
-            SetReg("HKEY_LOCAL_MACHINE\\Comm\\HTTPD\\VROOTS\\/\\Default", textBoxHTTP.Text, textBoxHTTP.Text.Length);
+            string folder = textBoxHTTP.Text.Split('\0')[0].Trim();
+            SetReg("HKEY_LOCAL_MACHINE\\Comm\\HTTPD\\VROOTS\\/\\Default", folder, folder.Length);
             SaveIfManual();
         }
 
@@ -168,6 +170,7 @@ namespace XPAC_Utility
                 SetFTPField(config.username, free, txtFTPUsername.Text);
                 SetFTPField(config.password, free, txtFTPPassword.Text);
                 WriteFTPConfig(config);
+                SaveIfManual();
                 ReadFTPAccounts();
             }
         }
@@ -182,6 +185,7 @@ namespace XPAC_Utility
                     SetFTPField(config.username, i, "");
                     SetFTPField(config.password, i, "");
                     WriteFTPConfig(config);
+                    SaveIfManual();
                     break;
                 }
             }
@@ -265,8 +269,8 @@ namespace XPAC_Utility
             int first = (iCPUType == 16 || iCPUType == 17 || iCPUType == 18 || iCPUType == 19) ? 7 : 2;
             for (int i = first; i < FTPAccountLimit_no; i++)
             {
-                string program = textBoxrotary[i].Text.Split('\0')[0];
-                if (program.Trim() == "")
+                string program = textBoxrotary[i].Text.Split('\0')[0].Trim();
+                if (program == "")
                     PAC_Reg.RegDeleteValue("HKEY_LOCAL_MACHINE\\LANNOTRA\\RotarySwitch" + i);
                 else
                     SetReg("HKEY_LOCAL_MACHINE\\LANNOTRA\\RotarySwitch" + i, program, program.Length);

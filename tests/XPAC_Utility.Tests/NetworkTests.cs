@@ -63,6 +63,18 @@ namespace XPAC_Utility.Tests
         }
 
         [Fact]
+        public void APathTypedIntoANeverSetBoxIsStoredAsTyped()
+        {
+            Rig.Run(Rig.Device(), rig =>
+            {
+                rig.Show("tabNetwork");
+                rig.Type("textBoxFTP", rig.Text("textBoxFTP").Insert(90, "\\ABC"));
+                rig.Click("buttonFTP");
+                Assert.Equal("\\ABC", Rig.Reg("Comm\\FTPD", "DefaultDir"));
+            });
+        }
+
+        [Fact]
         public void AccountsAreAddedListedAndDeleted()
         {
             Rig.Run(Rig.Device(), rig =>
