@@ -97,8 +97,12 @@ namespace XPAC_Utility
             for (int m = 0; m < modules.Count; m++)
             {
                 TreeNode node = treeView.Nodes.Add("Slot " + modules.Keys[m] + ": " + modules.Values[m]);
-                foreach (int number in numbers[m])
-                    node.Nodes.Add("COM" + number);
+                for (int port = 0; port < numbers[m].Length; port++)
+                {
+                    // A port that "1. Set" wrote shows the number stored in its driver key.
+                    RegistryKey key = Registry.LocalMachine.OpenSubKey(MultiIOKeyPrefix + "Slot" + modules.Keys[m] + "_Port" + port);
+                    node.Nodes.Add("COM" + (key == null ? numbers[m][port] : key.GetValue("Index", numbers[m][port])));
+                }
             }
             treeView.ExpandAll();
         }
