@@ -68,7 +68,8 @@ namespace XPAC_Utility
             textBoxXPacSDK.Text = Sys.GetSDKVersion();
             textBox2.Text = Sys.GetCPUTemperature() + " °C";
 
-            ReadGeneral();
+            // Reads the General page through the page handler, which reports a failed read.
+            tabControl_SelectedIndexChanged(this, EventArgs.Empty);
         }
 
         private string HardwareID()
