@@ -1,8 +1,11 @@
 /* Stand-in for Windows CE's coredll.dll: the calls XPAC_Utility makes. Processes are this
  * machine's; the NDIS adapter, device drivers and memory (figures in K in the device file) are
- * the simulated device's, recorded as "device: ..." lines or kept here (see device.h). */
+ * the simulated device's, recorded as "device: ..." lines (see device.h); the memory division is
+ * kept in the registry folder. */
 #include <signal.h>
 #include <stdint.h>
+#include <stdio.h>
+#include <stdlib.h>
 #include <string.h>
 #include "device.h"
 
@@ -51,16 +54,28 @@ void *ActivateDeviceEx(const uint16_t *key, void *entries, int count, void *para
 
 #define PAGE_SIZE 4096
 
-/* The storage part of RAM in K, as last set, until another device file is read. */
-static long storage_k, storage_of = -1;
+/* The file that keeps the storage part of RAM in K as last set, in the registry folder
+ * (MONO_REGISTRY_PATH, else Mono's machine store), which stands for the device's persistent
+ * state: the next start of the program on that folder reads it. */
+static void division_file(char *path, size_t size)
+{
+    const char *folder = getenv("MONO_REGISTRY_PATH");
+    snprintf(path, size, "%s/memory-division", folder && *folder ? folder : "/etc/mono/registry");
+}
 
+/* The storage part of RAM in K: as last set, else the device file's. */
 static long storage(void)
 {
-    if (storage_of != device_generation()) {
-        storage_of = device_generation();
-        storage_k = device_get_long("memory.storage");
+    char path[4096];
+    long k = device_get_long("memory.storage");
+    FILE *file;
+    division_file(path, sizeof path);
+    file = fopen(path, "r");
+    if (file) {
+        fscanf(file, "%ld", &k);
+        fclose(file);
     }
-    return storage_k;
+    return k;
 }
 
 int GetSystemMemoryDivision(uint32_t *store_pages, uint32_t *ram_pages, uint32_t *page_size)
@@ -73,8 +88,15 @@ int GetSystemMemoryDivision(uint32_t *store_pages, uint32_t *ram_pages, uint32_t
 
 uint32_t SetSystemMemoryDivision(uint32_t store_pages)
 {
-    storage();
-    storage_k = (long)store_pages * PAGE_SIZE / 1024;
+    char path[4096];
+    long storage_k = (long)store_pages * PAGE_SIZE / 1024;
+    FILE *file;
+    division_file(path, sizeof path);
+    file = fopen(path, "w");
+    if (file) {
+        fprintf(file, "%ld\n", storage_k);
+        fclose(file);
+    }
     device_record("memory division %ldK storage", storage_k);
     return 0;   /* SYSMEM_CHANGED */
 }

@@ -10,7 +10,6 @@
 static char lines[256][256];
 static int count;
 static char loaded[4096];
-static int generation;
 
 /* Reads the device file again when PACNET_DEVICE names another one. */
 static void load(void)
@@ -31,7 +30,6 @@ static void load(void)
         return;
     strcpy(loaded, path);
     count = 0;
-    generation++;
     file = fopen(path, "r");
     if (!file)
         return;
@@ -80,10 +78,4 @@ void device_narrow(const uint16_t *wide, char *out, int size)
     for (; wide && wide[i] && i < size - 1; i++)
         out[i] = (char)wide[i];
     out[i] = 0;
-}
-
-int device_generation(void)
-{
-    load();
-    return generation;
 }

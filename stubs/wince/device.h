@@ -8,8 +8,6 @@
  * or "" when it has none. */
 const char *device_get(const char *name);
 long device_get_long(const char *name);
-/* Counts the device files read so far: a change means another device. */
-int device_generation(void);
 /* Appends "device: <text>" to the file named by DEVICE_LOG, else to standard error. */
 void device_record(const char *format, ...);
 /* A UTF-16 string as the CE side passes it, converted to a short ASCII one. */

@@ -109,6 +109,10 @@ namespace XPAC_Utility.Tests
                 Assert.Equal("45056K", rig.Text("labelAllocPro"));
                 rig.Click("buttonSaveSRAMSize");
                 Assert.Equal(new[] { "device: memory division 20480K storage" }, rig.Recorded());
+                // The program started again on the same registry folder.
+                rig.Form.Close();
+                rig.Form = new PAC_Utility();
+                rig.Form.Show();
                 rig.Show("tabConfigSet");
                 Assert.Equal("20480K", rig.Text("labelAllocStor"));
                 Assert.Equal("45056K", rig.Text("labelAllocPro"));

@@ -54,6 +54,8 @@ namespace XPAC_Utility.Tests
             Environment.SetEnvironmentVariable("DEVICE_LOG", Log);
             foreach (string name in Registry.LocalMachine.GetSubKeyNames())
                 Registry.LocalMachine.DeleteSubKeyTree(name);
+            // The memory division that the coredll stand-in keeps beside the registry.
+            File.Delete(Path.Combine(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH"), "memory-division"));
         }
 
         /// <summary>The shipped device.ini with the given key=value lines changed or added
