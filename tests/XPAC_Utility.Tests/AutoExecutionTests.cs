@@ -57,5 +57,38 @@ namespace XPAC_Utility.Tests
                 Assert.False(rig.Find<CheckBox>("checkBoxDelay").Checked);
             });
         }
+
+        [Fact]
+        public void UntickingTheDelayBoxRoutesEveryProgramToLaunch()
+        {
+            Rig.Run(Rig.Device(), rig =>
+            {
+                rig.Show("tabAutoExe");
+                rig.Click("buttonAutoExecutionClean");
+                rig.Type("textBoxProgram1", "\\a.exe");
+                rig.Type("textBoxdelay11", "5");
+                rig.Click("buttonAutoExecutionSetting");
+                Assert.Equal("\\a.exe", Rig.Reg("DelayAutoExe", "app0"));
+
+                rig.Tick("checkBoxDelay");
+                Assert.Equal("0", rig.Text("textBoxdelay11"));
+                Assert.False(rig.Find<TextBox>("textBoxdelay20").Enabled);
+                rig.Click("buttonAutoExecutionSetting");
+                Assert.Equal("\\a.exe", Rig.Reg("init", "Launch80"));
+                Assert.Null(Rig.Reg("DelayAutoExe", "app0"));
+            });
+        }
+
+        [Fact]
+        public void WorkScheduleStartsItsTool()
+        {
+            Rig.Run(Rig.Device(), rig =>
+            {
+                rig.Show("tabAutoExe");
+                rig.Click("buttonWorkSchedule");
+                rig.Wait(1000);
+                Assert.Equal(new[] { "device: started WorkSchedule.exe" }, rig.Recorded());
+            });
+        }
     }
 }

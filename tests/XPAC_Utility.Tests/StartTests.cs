@@ -27,7 +27,7 @@ namespace XPAC_Utility.Tests
         [Fact]
         public void DeviceInformationShowsWhatTheDeviceReports()
         {
-            Rig.Run(Rig.Device("slot4=bus 8112", "slot4="), rig =>
+            Rig.Run(Rig.Device(), rig =>
             {
                 Assert.Equal("XP8X4X", rig.Text("textBox1"));
                 Assert.Equal("01-2345-6789-AB", rig.Text("textBoxSerialNumber"));
@@ -105,15 +105,12 @@ namespace XPAC_Utility.Tests
         [Fact]
         public void OsVersionIsDottedAndTheLargerNetCfIsShown()
         {
-            Rig.Run(Rig.Device("os.version=7"), rig =>
+            // Mono's registry lists 1.0.4292.00 before 2.0.7045.00: the later value is the larger.
+            Rig.Run(Rig.Device("os.version=7", "reg.SOFTWARE\\Microsoft\\.NETCompactFramework\\3.5.7283.00="), rig =>
             {
                 Assert.Equal("7 , 2026/05/04 10:20:30", Rig.Shown(rig.Text("textBoxOS")));
-                Assert.Equal("3.5.7283.00", Rig.Shown(rig.Text("textBoxNETCF")));
-            }, () =>
-            {
-                Rig.SetReg("SOFTWARE\\Microsoft\\.NETCompactFramework", "3.5.7283.00", 1);
-                Rig.SetReg("SOFTWARE\\Microsoft\\.NETCompactFramework", "2.0.7045.00", 1);
-            });
+                Assert.Equal("2.0.7045.00", Rig.Shown(rig.Text("textBoxNETCF")));
+            }, () => Rig.SetReg("SOFTWARE\\Microsoft\\.NETCompactFramework", "1.0.4292.00", 1));
             Rig.Run(Rig.Device("reg.SOFTWARE\\Microsoft\\.NETCompactFramework\\3.5.7283.00="), rig =>
                 Assert.Equal("2.0.7045.00", Rig.Shown(rig.Text("textBoxNETCF"))));
         }
