@@ -330,6 +330,17 @@ namespace XPAC_Utility
         /// </summary>
         private void buttonAutoExecutionSetting_Click(object sender, System.EventArgs e)
         {
+            // Every delay is checked before anything is written, so a delay that is no whole
+            // number of seconds leaves the registry as it was.
+            foreach (TextBox delay in new TextBox[] { textBoxdelay11, textBoxdelay12, textBoxdelay13, textBoxdelay14, textBoxdelay15, textBoxdelay16, textBoxdelay17, textBoxdelay18, textBoxdelay19, textBoxdelay20 })
+            {
+                uint seconds;
+                if (!uint.TryParse(delay.Text, out seconds))
+                {
+                    MessageBox.Show("The delay time should be a whole number of seconds!", "Warning !");
+                    return;
+                }
+            }
             // For the Auto Program 1
             if (textBoxProgram1.Text == "")
             {
@@ -341,6 +352,7 @@ namespace XPAC_Utility
                 // follows then throws NullReferenceException.
                 Microsoft.Win32.RegistryKey Depend80key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                 Depend80key.SetValue("Depend80", new byte[] { 0x47, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                Depend80key.Close();
 
             }
             // For the Auto Program 2
@@ -352,6 +364,7 @@ namespace XPAC_Utility
             {
                 Microsoft.Win32.RegistryKey Depend81key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                 Depend81key.SetValue("Depend81", new byte[] { 0x47, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                Depend81key.Close();
             }
             // For the Auto Program 3
             if (textBoxProgram3.Text == "")
@@ -362,6 +375,7 @@ namespace XPAC_Utility
             {
                 Microsoft.Win32.RegistryKey Depend82key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                 Depend82key.SetValue("Depend82", new byte[] { 0x47, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                Depend82key.Close();
             }
             // For the Auto Program 4
             if (textBoxProgram4.Text == "")
@@ -372,6 +386,7 @@ namespace XPAC_Utility
             {
                 Microsoft.Win32.RegistryKey Depend83key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                 Depend83key.SetValue("Depend83", new byte[] { 0x47, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                Depend83key.Close();
             }
             // For the Auto Program 5
             if (textBoxProgram5.Text == "")
@@ -382,6 +397,7 @@ namespace XPAC_Utility
             {
                 Microsoft.Win32.RegistryKey Depend84key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                 Depend84key.SetValue("Depend84", new byte[] { 0x47, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                Depend84key.Close();
             }
             // For the Auto Program 6
             if (textBoxProgram6.Text == "")
@@ -392,6 +408,7 @@ namespace XPAC_Utility
             {
                 Microsoft.Win32.RegistryKey Depend85key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                 Depend85key.SetValue("Depend85", new byte[] { 0x47, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                Depend85key.Close();
             }
             // For the Auto Program 7
             if (textBoxProgram7.Text == "")
@@ -402,6 +419,7 @@ namespace XPAC_Utility
             {
                 Microsoft.Win32.RegistryKey Depend86key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                 Depend86key.SetValue("Depend86", new byte[] { 0x47, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                Depend86key.Close();
             }
             // For the Auto Program 8
             if (textBoxProgram8.Text == "")
@@ -412,6 +430,7 @@ namespace XPAC_Utility
             {
                 Microsoft.Win32.RegistryKey Depend87key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                 Depend87key.SetValue("Depend87", new byte[] { 0x47, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                Depend87key.Close();
             }
             // For the Auto Program 9
             if (textBoxProgram9.Text == "")
@@ -422,6 +441,7 @@ namespace XPAC_Utility
             {
                 Microsoft.Win32.RegistryKey Depend88key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                 Depend88key.SetValue("Depend88", new byte[] { 0x47, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                Depend88key.Close();
             }
             // For the Auto Program 10
             if (textBoxProgram10.Text == "")
@@ -432,6 +452,7 @@ namespace XPAC_Utility
             {
                 Microsoft.Win32.RegistryKey Depend89key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                 Depend89key.SetValue("Depend89", new byte[] { 0x47, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                Depend89key.Close();
             }
 
 
@@ -602,9 +623,6 @@ namespace XPAC_Utility
 
             //Save DelayTime
             SetReg("HKEY_LOCAL_MACHINE\\DelayAutoExe\\DelayTime1", uint.Parse(textBoxdelay11.Text));
-            // uint.Parse throws on empty, non-numeric or negative text, and OverflowException
-            // above 4294967295. The Launch/app and Depend writes above are already done when that
-            // happens.
             SetReg("HKEY_LOCAL_MACHINE\\DelayAutoExe\\DelayTime2", uint.Parse(textBoxdelay12.Text));
             SetReg("HKEY_LOCAL_MACHINE\\DelayAutoExe\\DelayTime3", uint.Parse(textBoxdelay13.Text));
             SetReg("HKEY_LOCAL_MACHINE\\DelayAutoExe\\DelayTime4", uint.Parse(textBoxdelay14.Text));

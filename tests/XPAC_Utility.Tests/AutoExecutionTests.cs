@@ -32,6 +32,13 @@ namespace XPAC_Utility.Tests
                 Assert.Equal(exe, Rig.Shown(rig.Text("textBoxProgram1")));
                 Assert.Equal("5", rig.Text("textBoxdelay12"));
                 Assert.Equal("\\b.exe", Rig.Shown(rig.Text("textBoxProgram2")));
+
+                rig.Type("textBoxProgram2", "\\c.exe");
+                rig.Type("textBoxdelay12", "5s");
+                rig.Dialogs.Clear();
+                rig.Click("buttonAutoExecutionSetting");
+                Assert.Equal(new[] { "Warning !: The delay time should be a whole number of seconds!" }, rig.Dialogs);
+                Assert.Equal("\\b.exe", Rig.Reg("DelayAutoExe", "app1"));
             }, () => Rig.SetReg("init", "Depend82", new byte[] { 0x47, 0 }));
         }
 
