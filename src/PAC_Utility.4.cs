@@ -36,6 +36,7 @@ namespace XPAC_Utility
 				// Throws if ProfileDir is missing, as OpenSubKey returns null or the cast yields
 				// null; the tab handler turns this into a message box.
 				string sProfData = (string)soft.GetValue("ProfileDir");
+				soft.Close();
 
 				if ( sProfData.IndexOf("Default") >= 0 )
 				{
@@ -574,17 +575,16 @@ namespace XPAC_Utility
 		}
 
 		/// <summary>
-		/// Callers pass FILE_ATTRIBUTE_NORMAL or 256 as Length; only the scaled size sent to the
-		/// library changes, the returned buffer is 256 characters either way.
+		/// Callers pass FILE_ATTRIBUTE_NORMAL or 256 as Length; the returned buffer is 256
+		/// characters either way.
 		/// </summary>
 		private string GetReg(string KeyName, int Length)
 		{
 			string keyValue = new string(' ', 0x100);
 			
-			// The length passed is Length * 4, so a Length of 256 gives 1024, four times the 0x100
-			// characters allocated above; callers rely on the library to stop at the value's real
-			// size.
-			PAC_Reg.RegGetString(KeyName, keyValue , (uint)(Length * 4));
+			// The library is told the size of the buffer allocated above, so a longer value is
+			// cut to it.
+			PAC_Reg.RegGetString(KeyName, keyValue , (uint)keyValue.Length);
 			
 			// Returns the buffer itself, not a new string: PAC_Reg.RegGetString fills keyValue in
 			// place, so the result is always 256 characters and keeps any padding the call leaves
@@ -605,8 +605,6 @@ namespace XPAC_Utility
 
 		private void SetReg(string KeyName, string assignStr, int Length)
 		{
-			// Length is scaled by 4 the same way GetReg scales it, so reads and writes use
-			// matching sizes.
 			PAC_Reg.RegSetString( KeyName, assignStr, (uint)(Length * 4));
 		}
 
