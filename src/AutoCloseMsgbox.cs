@@ -45,7 +45,8 @@ namespace XPAC_Utility
 
         protected override void Dispose(bool disposing)
         {
-            // InitializeComponent never creates components, so it stays null here.
+            // components holds timer1, so the timer stops with the form even when it is closed
+            // before the timeout.
             if (disposing && (components != null))
             {
                 components.Dispose();
@@ -55,8 +56,9 @@ namespace XPAC_Utility
 
         private void InitializeComponent()
         {
+            components = new Container();
             lblMessage = new Label();
-            timer1 = new Timer();
+            timer1 = new Timer(components);
             base.SuspendLayout();
             this.lblMessage.Dock = DockStyle.Fill;
             this.lblMessage.Location = new System.Drawing.Point(0, 0);
