@@ -150,9 +150,9 @@ namespace XPAC_Utility
                 th32ParentProcessID = GetUInt(aData, ParentProcessIDOffset);
                 pcPriClassBase = GetUInt(aData, PriClassBaseOffset);
                 dwFlags = GetUInt(aData, dwFlagsOffset);
-                // Length here is a byte count, so 260 bytes are decoded, which is at most 130
-                // UTF-16 characters.
-                szExeFile = GetString(aData, ExeFileOffset, MAX_PATH);
+                // Length here is a byte count: the whole 520-byte name, MAX_PATH UTF-16
+                // characters.
+                szExeFile = GetString(aData, ExeFileOffset, MAX_PATH * 2);
                 th32MemoryBase = GetUInt(aData, MemoryBaseOffset);
                 th32AccessKey = GetUInt(aData, AccessKeyOffset);
             }
@@ -304,7 +304,8 @@ namespace XPAC_Utility
         {
             // The stored process ID from the snapshot is passed as the PID.
             System.IntPtr PrcHandle = OpenProcess(PROCESS_TERMINATE, false, (int)this.handle);
-            if (PrcHandle != new System.IntPtr(INVALID_HANDLE_VALUE))
+            // OpenProcess returns a null handle when it fails.
+            if (PrcHandle != System.IntPtr.Zero)
             {
                 TerminateProcess(PrcHandle, 0);
                 CloseHandle(PrcHandle);
@@ -341,7 +342,10 @@ namespace XPAC_Utility
                     // Only the message of the inner exception is kept.
                     throw new System.Exception("Exception: " + e.Message);
                 }
-                CloseToolhelp32Snapshot(hSnap);
+                finally
+                {
+                    CloseToolhelp32Snapshot(hSnap);
+                }
                 return (Process1[])l.ToArray(typeof(Process1));
             }
             else

@@ -85,7 +85,7 @@ static int fill(snapshot *snap, uint8_t *entry)
             }
         memset(entry + 4, 0, 560);
         memcpy(entry + 8, &pid, 4);
-        for (int i = 0; name[i] && i < 129; i++)
+        for (int i = 0; name[i] && i < 259; i++)
             entry[36 + 2 * i] = (uint8_t)name[i];
         return 1;
     }
