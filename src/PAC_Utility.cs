@@ -332,7 +332,10 @@ namespace XPAC_Utility
         {
             // Every delay is checked before anything is written, so a delay that is no whole
             // number of seconds leaves the registry as it was.
-            foreach (TextBox delay in new TextBox[] { textBoxdelay11, textBoxdelay12, textBoxdelay13, textBoxdelay14, textBoxdelay15, textBoxdelay16, textBoxdelay17, textBoxdelay18, textBoxdelay19, textBoxdelay20 })
+            TextBox[] txDelayTime = new TextBox[] {
+                textBoxdelay11, textBoxdelay12, textBoxdelay13, textBoxdelay14, textBoxdelay15,
+                textBoxdelay16, textBoxdelay17, textBoxdelay18, textBoxdelay19, textBoxdelay20};
+            foreach (TextBox delay in txDelayTime)
             {
                 uint seconds;
                 if (!uint.TryParse(delay.Text, out seconds))

@@ -36,7 +36,6 @@ namespace XPAC_Utility
 
         private const int TH32CS_SNAPPROCESS = 0x00000002;
         private const int PROCESS_TERMINATE = 1;
-        private const int INVALID_HANDLE_VALUE = -1;
 
         #endregion
 
