@@ -13,9 +13,9 @@ namespace XPAC_Utility
         /// </summary>
         private string[] DisplaySizes()
         {
-            if (iCPUType == 17 || iCPUType == 18)
+            if (iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx)
                 return new string[] { "", "640 x 480", "800 x 480", "800 x 600", "1024 x 768" };
-            else if (iCPUType == 2)
+            else if (iCPUType == PAC_Type.ATOM)
                 return new string[] { "", "640 x 480", "800 x 600", "1024 x 768", "1280 x 1024", "1400 x 1050" };
             else
                 return new string[] { "", "640 x 480", "800 x 600", "1024 x 768", "1152 x 864", "1280 x 1024" };
@@ -26,9 +26,9 @@ namespace XPAC_Utility
         /// </summary>
         private uint[] DisplayRates()
         {
-            if (iCPUType == 17 || iCPUType == 18)
+            if (iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx)
                 return new uint[] { 60, 75 };
-            else if (iCPUType == 2)
+            else if (iCPUType == PAC_Type.ATOM)
                 return new uint[] { 60, 70, 75, 85 };
             else
                 return new uint[] { 60, 70, 75 };
@@ -67,17 +67,17 @@ namespace XPAC_Utility
             uint height = uint.Parse(size[1]);
             uint rate = DisplayRates()[comboBox1.SelectedIndex];
 
-            if (iCPUType == 17 || iCPUType == 18)
+            if (iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx)
             {
                 SetReg("HKEY_LOCAL_MACHINE\\System\\GDI\\Drivers\\resolution", width * 100000 + height * 100 + rate);
             }
-            else if (iCPUType == 2)
+            else if (iCPUType == PAC_Type.ATOM)
             {
                 SetReg("HKEY_LOCAL_MACHINE\\Drivers\\Display\\Intel\\ALL\\1\\General\\Width", width);
                 SetReg("HKEY_LOCAL_MACHINE\\Drivers\\Display\\Intel\\ALL\\1\\General\\Height", height);
                 SetReg("HKEY_LOCAL_MACHINE\\Drivers\\Display\\Intel\\ALL\\1\\General\\Refresh", rate);
             }
-            else if (iCPUType == 1)
+            else if (iCPUType == PAC_Type.LX800)
             {
                 string resolution = width + " " + height + " " + rate;
                 SetReg("HKEY_LOCAL_MACHINE\\SOFTWARE\\Geode\\Resolution", resolution, resolution.Length);
@@ -90,21 +90,21 @@ namespace XPAC_Utility
 
         private void buttonSetting1_Click(object sender, EventArgs e)
         {
-            if (iCPUType == 16 || iCPUType == 17 || iCPUType == 18 || iCPUType == 19)
+            if (iCPUType == PAC_Type.SV32xx || iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx || iCPUType == PAC_Type.VPx231)
                 SetIPConfig("Comm\\LAN1", "LAN1", radioButtonDHCP1, textBoxIPAddress1, textBoxMask1, textBoxGateway1, textBoxDNS1, checkBox4);
-            else if (iCPUType == 2)
+            else if (iCPUType == PAC_Type.ATOM)
                 SetIPConfig("Comm\\PCI\\E1Q51CE61", "E1Q51CE61", radioButtonDHCP1, textBoxIPAddress1, textBoxMask1, textBoxGateway1, textBoxDNS1, checkBox4);
-            else if (iCPUType == 1)
+            else if (iCPUType == PAC_Type.LX800)
                 SetIPConfig("Comm\\PCI\\FETCE5B1", "FETCE5B1", radioButtonDHCP1, textBoxIPAddress1, textBoxMask1, textBoxGateway1, textBoxDNS1, checkBox4);
         }
 
         private void buttonSetting2_Click(object sender, EventArgs e)
         {
-            if (iCPUType == 17 || iCPUType == 18)
+            if (iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx)
                 SetIPConfig("Comm\\LAN2", "LAN2", radioButtonDHCP2, textBoxIPAddress2, textBoxMask2, textBoxGateway2, textBoxDNS2, checkBox5);
-            else if (iCPUType == 2)
+            else if (iCPUType == PAC_Type.ATOM)
                 SetIPConfig("Comm\\PCI\\E1Q51CE62", "E1Q51CE62", radioButtonDHCP2, textBoxIPAddress2, textBoxMask2, textBoxGateway2, textBoxDNS2, checkBox5);
-            else if (iCPUType == 1)
+            else if (iCPUType == PAC_Type.LX800)
                 SetIPConfig("Comm\\PCI\\FETCE5B2", "FETCE5B2", radioButtonDHCP2, textBoxIPAddress2, textBoxMask2, textBoxGateway2, textBoxDNS2, checkBox5);
         }
 

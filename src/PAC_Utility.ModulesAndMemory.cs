@@ -49,12 +49,12 @@ namespace XPAC_Utility
             SortedList<int, string> modules = new SortedList<int, string>();
             int lastSlot = -1;
             firstSlot = 0;
-            if (iCPUType == 0x01 || iCPUType == 0x02)
+            if (iCPUType == PAC_Type.LX800 || iCPUType == PAC_Type.ATOM)
             {
                 firstSlot = 1;
                 lastSlot = 7;
             }
-            else if (iCPUType == 0x12 || iCPUType == 0x13)
+            else if (iCPUType == PAC_Type.WP9xxx || iCPUType == PAC_Type.VPx231)
             {
                 lastSlot = Math.Min(Sys.GetSlotCount(), 8) - 1;
             }

@@ -266,7 +266,7 @@ namespace XPAC_Utility
                 textBoxRotarySwitch0, textBoxRotarySwitch1, textBoxRotarySwitch2, textBoxRotarySwitch3,
                 textBoxRotarySwitch4, textBoxRotarySwitch5, textBoxRotarySwitch6, textBoxRotarySwitch7,
                 textBoxRotarySwitch8, textBoxRotarySwitch9};
-            int first = (iCPUType == 16 || iCPUType == 17 || iCPUType == 18 || iCPUType == 19) ? 7 : 2;
+            int first = (iCPUType == PAC_Type.SV32xx || iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx || iCPUType == PAC_Type.VPx231) ? 7 : 2;
             for (int i = first; i < FTPAccountLimit_no; i++)
             {
                 string program = textBoxrotary[i].Text.Split('\0')[0].Trim();

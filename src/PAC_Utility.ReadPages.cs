@@ -85,11 +85,11 @@ namespace XPAC_Utility
 			// Each CPU type keeps the first port under a different adapter key; an unknown type
 			// falls back to dwDHCP = 0 and shows the static-IP radio with the text boxes left
 			// unchanged.
-			if( iCPUType == 16 || iCPUType == 17 || iCPUType == 18 || iCPUType == 19 )
+			if( iCPUType == PAC_Type.SV32xx || iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx || iCPUType == PAC_Type.VPx231 )
 				dwDHCP = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\EnableDHCP");
-			else if( iCPUType == 2 )
+			else if( iCPUType == PAC_Type.ATOM )
 				dwDHCP = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\EnableDHCP");
-            else if(iCPUType == 1)
+            else if(iCPUType == PAC_Type.LX800)
                 dwDHCP = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\EnableDHCP"); 
             else
                 dwDHCP = 0;
@@ -103,21 +103,21 @@ namespace XPAC_Utility
 			if ( dwDHCP == 0 ) //disable
 			{
 				radioButtonIP1.Checked = true;
-				if( iCPUType == 16 || iCPUType == 17 || iCPUType == 18 ||iCPUType == 19 )
+				if( iCPUType == PAC_Type.SV32xx || iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx ||iCPUType == PAC_Type.VPx231 )
 				{
 					textBoxIPAddress1.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\IpAddress",FILE_ATTRIBUTE_NORMAL);
 					textBoxMask1.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\Subnetmask",FILE_ATTRIBUTE_NORMAL);
 					textBoxGateway1.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\DefaultGateway",FILE_ATTRIBUTE_NORMAL);
 					textBoxDNS1.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\DNS",FILE_ATTRIBUTE_NORMAL);
 				}
-				else if( iCPUType == 2 )
+				else if( iCPUType == PAC_Type.ATOM )
 				{
 					textBoxIPAddress1.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\IpAddress",FILE_ATTRIBUTE_NORMAL);
 					textBoxMask1.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\Subnetmask",FILE_ATTRIBUTE_NORMAL);
 					textBoxGateway1.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\DefaultGateway",FILE_ATTRIBUTE_NORMAL);
 					textBoxDNS1.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\DNS",FILE_ATTRIBUTE_NORMAL);
 				}
-                else if (iCPUType == 1)
+                else if (iCPUType == PAC_Type.LX800)
                 {
                     textBoxIPAddress1.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\IpAddress", FILE_ATTRIBUTE_NORMAL);
                     textBoxMask1.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\Subnetmask", FILE_ATTRIBUTE_NORMAL);
@@ -136,7 +136,7 @@ namespace XPAC_Utility
 				this.textBoxMask1.Text = " ";
 				this.textBoxGateway1.Text = " ";
 				this.textBoxDNS1.Text = " ";
-				if( iCPUType == 16 || iCPUType == 17 || iCPUType == 18 || iCPUType == 19)
+				if( iCPUType == PAC_Type.SV32xx || iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx || iCPUType == PAC_Type.VPx231)
 				{
 					// The DhcpIpAddress read serves only as an existence test; the four values are
 					// read again through GetReg when it succeeds.
@@ -148,7 +148,7 @@ namespace XPAC_Utility
 						textBoxDNS1.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\DhcpDNS",FILE_ATTRIBUTE_NORMAL);
 					}
 				}
-				else if( iCPUType == 2 )
+				else if( iCPUType == PAC_Type.ATOM )
 				{
 					if( PAC_Reg.RegGetString("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\DhcpIpAddress",tempstring,128) )
 					{
@@ -158,7 +158,7 @@ namespace XPAC_Utility
 						textBoxDNS1.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\DhcpDNS",FILE_ATTRIBUTE_NORMAL);
 					}
 				}
-                else if (iCPUType == 1)
+                else if (iCPUType == PAC_Type.LX800)
                 {
                     if (PAC_Reg.RegGetString("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\DhcpIpAddress", tempstring, 128))
                     {
@@ -171,13 +171,13 @@ namespace XPAC_Utility
 			}
 
 			uint dwDHCP2;
-			// Only types 17 and 18 have a LAN2 key here; 16 and 19 fall to dwDHCP2 = 0 and the
-			// static branch reads nothing for the second port.
-			if( iCPUType == 17 || iCPUType == 18 )
+			// Only WP523x and WP9xxx have a LAN2 key here; SV32xx and VPx231 fall to dwDHCP2 = 0
+			// and the static branch reads nothing for the second port.
+			if( iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx )
 				dwDHCP2 = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\EnableDHCP");
-			else if( iCPUType == 2 )
+			else if( iCPUType == PAC_Type.ATOM )
 				dwDHCP2 = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\EnableDHCP");
-            else if (iCPUType == 1)
+            else if (iCPUType == PAC_Type.LX800)
                 dwDHCP2 = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\EnableDHCP"); 
             else
                 dwDHCP2 = 0;
@@ -188,21 +188,21 @@ namespace XPAC_Utility
 			if ( dwDHCP2 == 0 )//disable
 			{
 				radioButtonIP2.Checked = true;
-				if( iCPUType == 17 || iCPUType == 18 )
+				if( iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx )
 				{
 					this.textBoxIPAddress2.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\IpAddress",FILE_ATTRIBUTE_NORMAL);
 					this.textBoxMask2.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\Subnetmask",FILE_ATTRIBUTE_NORMAL);
 					this.textBoxGateway2.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\DefaultGateway",FILE_ATTRIBUTE_NORMAL);
 					this.textBoxDNS2.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\DNS",FILE_ATTRIBUTE_NORMAL);
 				}
-				else if( iCPUType == 2 )
+				else if( iCPUType == PAC_Type.ATOM )
 				{
 					this.textBoxIPAddress2.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\IpAddress",FILE_ATTRIBUTE_NORMAL);
 					this.textBoxMask2.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\Subnetmask",FILE_ATTRIBUTE_NORMAL);
 					this.textBoxGateway2.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\DefaultGateway",FILE_ATTRIBUTE_NORMAL);
 					this.textBoxDNS2.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\DNS",FILE_ATTRIBUTE_NORMAL);
 				}
-                else if (iCPUType == 1)
+                else if (iCPUType == PAC_Type.LX800)
                 {
                     textBoxIPAddress2.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\IpAddress", FILE_ATTRIBUTE_NORMAL);
                     textBoxMask2.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\Subnetmask", FILE_ATTRIBUTE_NORMAL);
@@ -219,7 +219,7 @@ namespace XPAC_Utility
 				this.textBoxMask2.Text = " ";
 				this.textBoxGateway2.Text = " ";
 				this.textBoxDNS2.Text = " ";
-				if( iCPUType == 17 || iCPUType == 18)
+				if( iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx)
 				{
 					if( PAC_Reg.RegGetString("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\DhcpIpAddress",tempstring2,128) )
 					{
@@ -229,7 +229,7 @@ namespace XPAC_Utility
 						this.textBoxDNS2.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\DhcpDNS",FILE_ATTRIBUTE_NORMAL);
 					}
 				}
-				else if( iCPUType == 2 )
+				else if( iCPUType == PAC_Type.ATOM )
 				{
 					if( PAC_Reg.RegGetString("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\DhcpIpAddress",tempstring2,128) )
 					{
@@ -239,7 +239,7 @@ namespace XPAC_Utility
 						this.textBoxDNS2.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\DhcpDNS",FILE_ATTRIBUTE_NORMAL);
 					}
 				}
-                else if (iCPUType == 1)
+                else if (iCPUType == PAC_Type.LX800)
                 {
                     if (PAC_Reg.RegGetString("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\DhcpIpAddress", tempstring2, 128))
                     {
@@ -331,9 +331,9 @@ namespace XPAC_Utility
             _pac_type = new PAC_Type();
             iCPUType = _pac_type.GetPAC_Type(hardwareName);  
 
-			if( iCPUType == 16 || iCPUType == 17 || iCPUType == 18 || iCPUType == 19 )
+			if( iCPUType == PAC_Type.SV32xx || iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx || iCPUType == PAC_Type.VPx231 )
 			{
-				// On CPU types 16 to 19 only switch positions 7 to 9 are loaded from the registry,
+				// On SV32xx to VPx231 only switch positions 7 to 9 are loaded from the registry,
 				// on others positions 2 to 9; lower boxes are left untouched.
 				for( int i = 7 ; i < FTPAccountLimit_no ; i++ )
 				{
@@ -356,11 +356,11 @@ namespace XPAC_Utility
 		{
 			uint dwWidth,dwRefresh;
 
-			// Type 16 is let into the outer test but only 17 and 18 read the packed value, so on
-			// 16 the slider and label keep whatever they last showed.
-			if( iCPUType == 16 || iCPUType == 17 || iCPUType == 18 )
+			// SV32xx is let into the outer test but only WP523x and WP9xxx read the packed value,
+			// so on SV32xx the slider and label keep whatever they last showed.
+			if( iCPUType == PAC_Type.SV32xx || iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx )
 			{
-				if( iCPUType == 17 || iCPUType == 18)
+				if( iCPUType == PAC_Type.WP523x || iCPUType == PAC_Type.WP9xxx)
 				{
 					dwRefresh = GetReg("HKEY_LOCAL_MACHINE\\System\\GDI\\Drivers\\resolution");
 					// The resolution DWORD packs width, height and refresh as decimals, e.g.
@@ -400,7 +400,7 @@ namespace XPAC_Utility
 			}
 			else
 			{
-				if( iCPUType == 2 )
+				if( iCPUType == PAC_Type.ATOM )
 				{
 					dwWidth = GetReg("HKEY_LOCAL_MACHINE\\Drivers\\Display\\Intel\\ALL\\1\\General\\Width");
 					// Unlisted widths or refresh rates leave the slider and combo as they were;
@@ -446,7 +446,7 @@ namespace XPAC_Utility
 							break;
 					}
 				}
-                else if (iCPUType == 1)
+                else if (iCPUType == PAC_Type.LX800)
                 {
                     string tempstring;
                     string[] strArray;

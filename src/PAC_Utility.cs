@@ -20,8 +20,8 @@ namespace XPAC_Utility
 
         /// <summary>
         /// Fills the slot text boxes by CPU type. Both arrays are indexed by slot number, so slot i
-        /// always maps to textBoxSlot[i] and labelSlot[i]. Only 0x01/0x02 and 0x12/0x13 look up
-        /// modules. 0x11 and every other value just enable or disable boxes.
+        /// always maps to textBoxSlot[i] and labelSlot[i]. Only LX800/ATOM and WP9xxx/VPx231 look
+        /// up modules. WP523x and every other value just enable or disable boxes.
         /// </summary>
         private void ScanSlot()
         {
@@ -34,7 +34,7 @@ namespace XPAC_Utility
             int slot_num;
 
             // On these CPU types slot 0 is hidden and the scan starts at slot 1.
-            if (iCPUType == 0x01 || iCPUType == 0x02)
+            if (iCPUType == PAC_Type.LX800 || iCPUType == PAC_Type.ATOM)
 			{
                 labelSlot0.Visible = false;     // Turn off Slot0
                 textBoxSlot0.Visible = false;   // Turn off Slot0
@@ -83,7 +83,7 @@ namespace XPAC_Utility
 
                 }//for
 			}
-			else if (iCPUType == 0x12 || iCPUType == 0x13)
+			else if (iCPUType == PAC_Type.WP9xxx || iCPUType == PAC_Type.VPx231)
 			{
                 // Boxes from the reported slot count up to slot 7 are hidden. With a count of 8 or
                 // more this loop does not run.
@@ -129,7 +129,7 @@ namespace XPAC_Utility
                     }
                 }//for
             }//if
-            else if (iCPUType == 0x11)
+            else if (iCPUType == PAC_Type.WP523x)
 			{
                 // Only slot 1 is cleared and stays enabled. Slots 2 to 7 are disabled, slot 0 is
                 // left unchanged, and no module lookup happens.
