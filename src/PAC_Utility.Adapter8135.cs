@@ -21,8 +21,7 @@ namespace XPAC_Utility
                 {
                     // Only the part that ep matched is kept in the box, so the stored value and
                     // its length come from that part rather than the raw input.
-                    var matchedText = ep.Match(textBoxIPAddress2.Text);
-                    textBoxIPAddress2.Text = matchedText.ToString();
+                    textBoxIPAddress2.Text = ep.Match(textBoxIPAddress2.Text).ToString();
                     SetReg("HKEY_LOCAL_MACHINE\\Comm\\8135\\Parms\\TcpIp\\IpAddress", textBoxIPAddress2.Text, textBoxIPAddress2.Text.Length);
                 }
                 else
@@ -43,8 +42,7 @@ namespace XPAC_Utility
 
                 if (ep.IsMatch(textBoxMask2.Text))
                 {
-                    var matchedText = ep.Match(textBoxMask2.Text);
-                    textBoxMask2.Text = matchedText.ToString();
+                    textBoxMask2.Text = ep.Match(textBoxMask2.Text).ToString();
                     SetReg("HKEY_LOCAL_MACHINE\\Comm\\8135\\Parms\\TcpIp\\Subnetmask", textBoxMask2.Text, textBoxMask2.Text.Length);
                 }
                 else
@@ -63,8 +61,7 @@ namespace XPAC_Utility
 
                 if (ep.IsMatch(textBoxGateway2.Text))
                 {
-                    var matchedText = ep.Match(textBoxGateway2.Text);
-                    textBoxGateway2.Text = matchedText.ToString();
+                    textBoxGateway2.Text = ep.Match(textBoxGateway2.Text).ToString();
                     SetReg("HKEY_LOCAL_MACHINE\\Comm\\8135\\Parms\\TcpIp\\DefaultGateway", textBoxGateway2.Text, textBoxGateway2.Text.Length);
                 }
                 else
@@ -76,8 +73,7 @@ namespace XPAC_Utility
 
                 if (ep.IsMatch(textBoxDNS2.Text))
                 {
-                    var matchedText = ep.Match(textBoxDNS2.Text);
-                    textBoxDNS2.Text = matchedText.ToString();
+                    textBoxDNS2.Text = ep.Match(textBoxDNS2.Text).ToString();
                     SetReg("HKEY_LOCAL_MACHINE\\Comm\\8135\\Parms\\TcpIp\\DNS", textBoxDNS2.Text,User_PWD_len);
                 }
                 else
@@ -95,7 +91,7 @@ namespace XPAC_Utility
             }
             
             // Slot 0 is always passed, which gives SysIntr 25 and IoAddress 0x1010.
-            BuildReg_Portfor8135series(Convert.ToInt16("0"));
+            BuildReg_Portfor8135series(0);
         }
 
         //--Build 8135 COM set registry

@@ -296,7 +296,6 @@ namespace XPAC_Utility
 										 this.textBoxdelay15,this.textBoxdelay16,
 										 this.textBoxdelay17,this.textBoxdelay18,
 										 this.textBoxdelay19,this.textBoxdelay20};
-			string strRegPath = "";
 			for( int i = 0 ; i < FTPAccountLimit_no ; i++ )
 			{
 				// The delay box text picks the source: "0" reads init\Launch8N, anything else
@@ -304,13 +303,11 @@ namespace XPAC_Utility
 				// which is why getT() precedes it.
 				if( txDelayTime[i].Text == "0" )
 				{
-					strRegPath = GetReg("HKEY_LOCAL_MACHINE\\init\\Launch8" + i,FILE_ATTRIBUTE_NORMAL);
-					textBoxProgram[i].Text = strRegPath;
+					textBoxProgram[i].Text = GetReg("HKEY_LOCAL_MACHINE\\init\\Launch8" + i,FILE_ATTRIBUTE_NORMAL);
 				}
 				else
 				{
-					strRegPath = GetReg("HKEY_LOCAL_MACHINE\\DelayAutoExe\\app" + i,FILE_ATTRIBUTE_NORMAL);
-					textBoxProgram[i].Text = strRegPath;
+					textBoxProgram[i].Text = GetReg("HKEY_LOCAL_MACHINE\\DelayAutoExe\\app" + i,FILE_ATTRIBUTE_NORMAL);
 				}
 			}
 		}
@@ -323,7 +320,6 @@ namespace XPAC_Utility
 										  this.textBoxRotarySwitch4,this.textBoxRotarySwitch5,
 										  this.textBoxRotarySwitch6,this.textBoxRotarySwitch7,
 										  this.textBoxRotarySwitch8,this.textBoxRotarySwitch9};
-			string strRegPath = new string(' ',FILE_ATTRIBUTE_NORMAL);
 
             // The CPU type is refreshed here because this tab may be opened first; the other tab
             // readers use iCPUType as it stands.
@@ -337,16 +333,14 @@ namespace XPAC_Utility
 				// on others positions 2 to 9; lower boxes are left untouched.
 				for( int i = 7 ; i < FTPAccountLimit_no ; i++ )
 				{
-					strRegPath = GetReg("HKEY_LOCAL_MACHINE\\LANNOTRA\\RotarySwitch" + i,FILE_ATTRIBUTE_NORMAL);
-					textBoxrotary[i].Text = strRegPath;
+					textBoxrotary[i].Text = GetReg("HKEY_LOCAL_MACHINE\\LANNOTRA\\RotarySwitch" + i,FILE_ATTRIBUTE_NORMAL);
 				}
 			}
 			else
 			{
 				for( int i = 2 ; i < FTPAccountLimit_no ; i++ )
 				{
-					strRegPath = GetReg("HKEY_LOCAL_MACHINE\\LANNOTRA\\RotarySwitch" + i,FILE_ATTRIBUTE_NORMAL);
-					textBoxrotary[i].Text = strRegPath;
+					textBoxrotary[i].Text = GetReg("HKEY_LOCAL_MACHINE\\LANNOTRA\\RotarySwitch" + i,FILE_ATTRIBUTE_NORMAL);
 				}
 			}
 
@@ -598,9 +592,7 @@ namespace XPAC_Utility
 		/// </summary>
 		private uint GetReg(string KeyName)
 		{
-			uint retValue = 0;
-			retValue = PAC_Reg.RegGetDWORD(KeyName);
-			return retValue;
+			return PAC_Reg.RegGetDWORD(KeyName);
 		}
 
 		private void SetReg(string KeyName, string assignStr, int Length)

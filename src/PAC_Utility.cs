@@ -161,8 +161,7 @@ namespace XPAC_Utility
         /// </summary>
         private void GetEbootVersion()
         {
-            char[] buf = new char[64];
-            String date = new String(buf);
+            String date = new String('\0', 64);
             _GetEbootBuild_DATE_TIME(null, date);
 
             textBoxEbootVersion.Text = Sys.GetEbootVersion() + " , " + date;
@@ -171,8 +170,7 @@ namespace XPAC_Utility
     
 	  private void GetOSVersion()
 	  {
-            char[] buf = new char[64];
-            String date = new String(buf);
+            String date = new String('\0', 64);
 			
             _GetOSBuild_DATE_TIME(null, date);  //Get OS data and time
 
@@ -236,7 +234,7 @@ namespace XPAC_Utility
         {
             // Keeps the high nibble of the port read, so the result is 0 to 15. For example, 0x35
             // gives 3.
-            return ((Sys.inp((System.UInt16)0xD800) & 0xF0) >> 4);
+            return ((Sys.inp(0xD800) & 0xF0) >> 4);
         }
 
         /************************************* UI API ***************************************/
@@ -310,7 +308,6 @@ namespace XPAC_Utility
             {
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    filePath = "";
                     filePath = openFileDialog1.FileName;
                 }
             }

@@ -183,10 +183,7 @@ namespace XPAC_Utility
 
             private static string GetString(byte[] aData, int Offset, int Length)
             {
-                string temp;
-
-                temp = System.Text.Encoding.Unicode.GetString(aData, Offset, Length);
-                return temp;
+                return System.Text.Encoding.Unicode.GetString(aData, Offset, Length);
             }
 
             private static void SetString(byte[] aData, int Offset, string Value)
@@ -215,8 +212,7 @@ namespace XPAC_Utility
                 get
                 {
                     // Text after the first NUL is padding from the fixed-size buffer.
-                    string nm_temp = szExeFile.Substring(0, szExeFile.IndexOf('\0'));
-                    return nm_temp;
+                    return szExeFile.Substring(0, szExeFile.IndexOf('\0'));
                 }
             }
 
