@@ -133,7 +133,7 @@ namespace XPAC_Utility
             rkLocalMachine.Close();
         }
 
-        private void button4_Click_1(object sender, EventArgs e)
+        private void button4_Click(object sender, EventArgs e)
         {
             btn8135Set();
         }

@@ -1866,7 +1866,7 @@ namespace XPAC_Utility
 			this.btnHttpPath.Size = new System.Drawing.Size(28, 23);
 			this.btnHttpPath.TabIndex = 32;
 			this.btnHttpPath.Text = "...";
-			this.btnHttpPath.Click += new System.EventHandler(this.button2_Click);
+			this.btnHttpPath.Click += new System.EventHandler(this.btnHttpPath_Click);
 			// 
 			// btnFtpPath
 			// 
@@ -1875,7 +1875,7 @@ namespace XPAC_Utility
 			this.btnFtpPath.Size = new System.Drawing.Size(28, 23);
 			this.btnFtpPath.TabIndex = 31;
 			this.btnFtpPath.Text = "...";
-			this.btnFtpPath.Click += new System.EventHandler(this.button3_Click);
+			this.btnFtpPath.Click += new System.EventHandler(this.btnFtpPath_Click);
 			// 
 			// buttonHTTP
 			// 
@@ -1884,7 +1884,7 @@ namespace XPAC_Utility
 			this.buttonHTTP.Size = new System.Drawing.Size(72, 23);
 			this.buttonHTTP.TabIndex = 28;
 			this.buttonHTTP.Text = "Apply";
-			this.buttonHTTP.Click += new System.EventHandler(this.button4_Click);
+			this.buttonHTTP.Click += new System.EventHandler(this.buttonHTTP_Click);
 			// 
 			// buttonFTP
 			// 
@@ -1893,7 +1893,7 @@ namespace XPAC_Utility
 			this.buttonFTP.Size = new System.Drawing.Size(72, 23);
 			this.buttonFTP.TabIndex = 27;
 			this.buttonFTP.Text = "Apply";
-			this.buttonFTP.Click += new System.EventHandler(this.button5_Click);
+			this.buttonFTP.Click += new System.EventHandler(this.buttonFTP_Click);
 			// 
 			// textBoxHTTP
 			// 
@@ -1932,7 +1932,7 @@ namespace XPAC_Utility
 			this.radioButtonAnonymousEnable.Size = new System.Drawing.Size(82, 19);
 			this.radioButtonAnonymousEnable.TabIndex = 2;
 			this.radioButtonAnonymousEnable.Text = "Enable";
-			this.radioButtonAnonymousEnable.CheckedChanged += new System.EventHandler(this.radioButton4_CheckedChanged);
+			this.radioButtonAnonymousEnable.CheckedChanged += new System.EventHandler(this.radioButtonAnonymousEnable_CheckedChanged);
 			// 
 			// panel2
 			// 
@@ -1957,7 +1957,7 @@ namespace XPAC_Utility
 			this.radioButtonFTPEnable.Size = new System.Drawing.Size(82, 19);
 			this.radioButtonFTPEnable.TabIndex = 2;
 			this.radioButtonFTPEnable.Text = "Enable";
-			this.radioButtonFTPEnable.CheckedChanged += new System.EventHandler(this.radioButton6_CheckedChanged);
+			this.radioButtonFTPEnable.CheckedChanged += new System.EventHandler(this.radioButtonFTPEnable_CheckedChanged);
 			// 
 			// labelHTTPDownload
 			// 
@@ -2146,7 +2146,7 @@ namespace XPAC_Utility
 			this.button4.Size = new System.Drawing.Size(93, 26);
 			this.button4.TabIndex = 2;
 			this.button4.Text = "button4";
-			this.button4.Click += new System.EventHandler(this.button4_Click_1);
+			this.button4.Click += new System.EventHandler(this.button4_Click);
 			// 
 			// panelLAN2
 			// 
@@ -2556,7 +2556,7 @@ namespace XPAC_Utility
 			this.button3.Size = new System.Drawing.Size(114, 24);
 			this.button3.TabIndex = 102;
 			this.button3.Text = "Backlight Setting";
-			this.button3.Click += new System.EventHandler(this.button3_Click_1);
+			this.button3.Click += new System.EventHandler(this.button3_Click);
 			// 
 			// cbxAutorunSD
 			// 

@@ -9,7 +9,7 @@ namespace XPAC_Utility
     {
         /************************************* Network ***************************************/
 
-        private void radioButton6_CheckedChanged(object sender, EventArgs e)
+        private void radioButtonFTPEnable_CheckedChanged(object sender, EventArgs e)
         {
             if (this.radioButtonFTPEnable.Checked)
                 SetReg("HKEY_LOCAL_MACHINE\\Comm\\FTPD\\IsEnabled", 1u);
@@ -17,7 +17,7 @@ namespace XPAC_Utility
                 SetReg("HKEY_LOCAL_MACHINE\\Comm\\FTPD\\IsEnabled", 0u);
         }
 
-        private void radioButton4_CheckedChanged(object sender, EventArgs e)
+        private void radioButtonAnonymousEnable_CheckedChanged(object sender, EventArgs e)
         {
             if (this.radioButtonAnonymousEnable.Checked)
                 SetReg("HKEY_LOCAL_MACHINE\\Comm\\FTPD\\AllowAnonymous", 1u);
@@ -25,26 +25,26 @@ namespace XPAC_Utility
                 SetReg("HKEY_LOCAL_MACHINE\\Comm\\FTPD\\AllowAnonymous", 0u);
         }
 
-        private void button5_Click(object sender, EventArgs e)
+        private void buttonFTP_Click(object sender, EventArgs e)
         {
             string folder = textBoxFTP.Text.Split('\0')[0].Trim();
             SetReg("HKEY_LOCAL_MACHINE\\Comm\\FTPD\\DefaultDir", folder, folder.Length);
             SaveIfManual();
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void buttonHTTP_Click(object sender, EventArgs e)
         {
             string folder = textBoxHTTP.Text.Split('\0')[0].Trim();
             SetReg("HKEY_LOCAL_MACHINE\\Comm\\HTTPD\\VROOTS\\/\\Default", folder, folder.Length);
             SaveIfManual();
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnFtpPath_Click(object sender, EventArgs e)
         {
             ChooseFolder(textBoxFTP);
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnHttpPath_Click(object sender, EventArgs e)
         {
             ChooseFolder(textBoxHTTP);
         }

@@ -300,7 +300,7 @@ namespace XPAC_Utility
 			{
 				// The delay box text picks the source: "0" reads init\Launch8N, anything else
 				// DelayAutoExe\appN, so the delay boxes must hold current values before this runs,
-				// which is why getT() precedes it.
+				// which is why ReadDelayTimes() precedes it.
 				if( txDelayTime[i].Text == "0" )
 				{
 					textBoxProgram[i].Text = GetReg("HKEY_LOCAL_MACHINE\\init\\Launch8" + i,FILE_ATTRIBUTE_NORMAL);
@@ -525,7 +525,7 @@ namespace XPAC_Utility
 						ScanSlot();
 						break;
 					case "tabAutoExe":
-						getT();
+						ReadDelayTimes();
 						ReadAutoExecution();
 						break;
 					case "tabRotarySwitch":

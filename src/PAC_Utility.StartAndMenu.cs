@@ -81,7 +81,7 @@ namespace XPAC_Utility
         /// Loads DelayAutoExe\DelayTime1..10 into the ten delay boxes, which ReadAutoExecution
         /// needs to pick each program's key.
         /// </summary>
-        private void getT()
+        private void ReadDelayTimes()
         {
             TextBox[] txDelayTime = DelayTimeBoxes();
             for (int i = 0; i < FTPAccountLimit_no; i++)
@@ -161,7 +161,7 @@ namespace XPAC_Utility
             StartTool("TimeServerSetting.exe");
         }
 
-        private void button3_Click_1(object sender, EventArgs e)
+        private void button3_Click(object sender, EventArgs e)
         {
             StartTool("BacklightSetting.exe");
         }
