@@ -5,8 +5,7 @@ using System.Runtime.InteropServices;
 namespace XPAC_Utility
 {
     /// <summary>
-    /// Process list built from a Toolhelp snapshot. Handle holds the process ID from the snapshot,
-    /// not an OS handle.
+    /// Process list built from a Toolhelp snapshot.
     /// </summary>
     public class Process1
     {
@@ -47,11 +46,11 @@ namespace XPAC_Utility
             // failed snapshot, is swallowed.
             try
             {
-                Process1[] tmp = GetProcesses();
+                Process1[] processes = GetProcesses();
                 int count = 0;//计数器.
-                for (int i = 0; i < (tmp.Length); i++)
+                for (int i = 0; i < (processes.Length); i++)
                 {
-                    Process1 p = tmp[i];
+                    Process1 p = processes[i];
                     if (processName.Equals(p.ProcessName, System.StringComparison.OrdinalIgnoreCase) == true)
                     {
                         count++;
@@ -76,10 +75,10 @@ namespace XPAC_Utility
         {
             try
             {
-                Process1[] tmp = GetProcesses();
-                for (int i = (tmp.Length - 1); i >= 0; i--)
+                Process1[] processes = GetProcesses();
+                for (int i = (processes.Length - 1); i >= 0; i--)
                 {
-                    Process1 p = tmp[i];
+                    Process1 p = processes[i];
                     if (processName.Equals(p.ProcessName, System.StringComparison.OrdinalIgnoreCase) == true)
                     {
                         return true;
@@ -254,12 +253,12 @@ namespace XPAC_Utility
             }
         }
 
-        private System.IntPtr handle;
-        public System.IntPtr Handle
+        private System.IntPtr processId;
+        public System.IntPtr ProcessId
         {
             get
             {
-                return handle;
+                return processId;
             }
         }
 
@@ -298,7 +297,7 @@ namespace XPAC_Utility
         public void Kill()
         {
             // The stored process ID from the snapshot is passed as the PID.
-            System.IntPtr PrcHandle = OpenProcess(PROCESS_TERMINATE, false, (int)this.handle);
+            System.IntPtr PrcHandle = OpenProcess(PROCESS_TERMINATE, false, (int)this.processId);
             // OpenProcess returns a null handle when it fails.
             if (PrcHandle != System.IntPtr.Zero)
             {
@@ -353,7 +352,7 @@ namespace XPAC_Utility
 
         private Process1(System.IntPtr id, string procname, int threadcount, int baseaddress)
         {
-            this.handle = id;
+            this.processId = id;
             this.processName = procname;
             this.threadCount = threadcount;
             this.baseAddress = baseaddress;
