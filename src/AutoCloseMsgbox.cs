@@ -68,7 +68,7 @@ namespace XPAC_Utility
             base.AutoScaleDimensions = new System.Drawing.SizeF(96f, 96f);
             base.AutoScaleMode = AutoScaleMode.Dpi;
             base.AutoScroll = true;
-            base.ClientSize = new System.Drawing.Size(0x131, 0x24);
+            base.ClientSize = new System.Drawing.Size(305, 36);
             base.Controls.Add(this.lblMessage);
             base.Name = "AutoCloseMsgBox";
             this.Text = "MsgBox";
