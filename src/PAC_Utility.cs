@@ -329,10 +329,7 @@ namespace XPAC_Utility
         {
             // Every delay is checked before anything is written, so a delay that is no whole
             // number of seconds leaves the registry as it was.
-            TextBox[] txDelayTime = new TextBox[] {
-                textBoxdelay11, textBoxdelay12, textBoxdelay13, textBoxdelay14, textBoxdelay15,
-                textBoxdelay16, textBoxdelay17, textBoxdelay18, textBoxdelay19, textBoxdelay20};
-            foreach (TextBox delay in txDelayTime)
+            foreach (TextBox delay in DelayTimeBoxes())
             {
                 uint seconds;
                 if (!uint.TryParse(delay.Text, out seconds))
